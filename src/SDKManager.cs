@@ -49,11 +49,19 @@ public class SDKManager : UnitySingleton<SDKManager>
     //开屏广告
     private void OnSplash(object obj)
     {
+        if (ao != null)
+        {
+            ao.Call("showSplashAd");
+        }
     }
 
     //视频广告
     private void OnVideo(object obj)
     {
+        if (ao != null)
+        {
+            ao.Call("showVideoAd");
+        }
     }
 
     //插屏广告
@@ -79,7 +87,10 @@ public class SDKManager : UnitySingleton<SDKManager>
     //支付
     private void OnPay(object obj)
     {
-
+        if (ao != null)
+        {
+            ao.Call("pay", obj);
+        }
     }
 
     private void OnBanner2()
